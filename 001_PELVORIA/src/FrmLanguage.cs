@@ -1,0 +1,47 @@
+using System;
+using System.Windows.Forms;
+using System.Text;
+using System.IO;
+
+using PELVORIA.BLL;
+using PELVORIA.Mode;
+
+namespace PELVORIA {
+	public partial class FrmLanguage : Form {
+		FrmPELVORIA f;
+		public FrmLanguage() {
+		}
+		public FrmLanguage(FrmPELVORIA fn) {
+			f = fn;
+			InitializeComponent();
+
+			for (int i = 0; i < StaticMode.LanguageList.Count; i++) {
+				cboLanguage.Items.Add(StaticMode.LanguageList[i]);
+			}
+
+			// LanguageId is used as a position in LanguageList, so the id and the list order must
+			// agree. An id out of range throws.
+			cboLanguage.SelectedIndex = StaticMode.LanguageId;
+			ControlTextChange();
+		}
+
+		private void btnConfirm_Click(object sender, EventArgs e) {
+			StaticMode.LanguageId = cboLanguage.SelectedIndex;
+			File.WriteAllText(Application.StartupPath + "\\language.txt", cboLanguage.Text, Encoding.Unicode);
+			// The constructor reloads the captions, so it must come after the id is set and before
+			// the main window refreshes.
+			ControlTextManager ctm = new ControlTextManager();
+
+			f.ControlTextChange();
+			f.AddTreeNode(f.tvwSystem);
+
+			this.Close();
+		}
+
+		private void ControlTextChange() {
+			this.Text = StaticMode.FrmLanguage.Me;
+			btnConfirm.Text = StaticMode.FrmLanguage.BtnConfirm;
+			btnCancel.Text = StaticMode.FrmLanguage.BtnCancel;
+		}
+	}
+}
