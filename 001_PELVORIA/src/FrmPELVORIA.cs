@@ -231,7 +231,7 @@ namespace PELVORIA
             string[] strMyParentPathes = Directory.GetDirectories(Application.StartupPath);
             foreach (string strMyPath in strMyParentPathes)
             {
-                string strSystemName = strMyPath.Remove(0, strMyPath.LastIndexOf("\\") + 1);
+                string strSystemName = Path.GetFileName(strMyPath);
                 if (strSystemName.ToLower().Contains("res") || strSystemName.ToLower().Contains("nhl"))
                 {
                     continue;
@@ -255,7 +255,7 @@ namespace PELVORIA
             string[] strMyChildPathes = Directory.GetDirectories(tnParent.Tag.ToString());
             foreach (string strMyPath in strMyChildPathes)
             {
-                string strSystemName = strMyPath.Remove(0,strMyPath.LastIndexOf("\\")+1);
+                string strSystemName = Path.GetFileName(strMyPath);
                 if (strSystemName.ToLower().Contains("res") || strSystemName.ToLower().Contains("nhl"))
                 {
                     continue;
@@ -451,7 +451,7 @@ namespace PELVORIA
             {
                 System.Diagnostics.Process p = new System.Diagnostics.Process();
                 p.StartInfo.FileName = strFile;
-                p.StartInfo.WorkingDirectory = strFile.Remove(strFile.LastIndexOf("\\"));
+                p.StartInfo.WorkingDirectory = Path.GetDirectoryName(strFile);
                 p.Start();
             }
             else
@@ -482,7 +482,7 @@ namespace PELVORIA
                 string[] strFileNames = ofd.FileNames;
                 foreach (string strFileName in strFileNames)
                 {
-                    string strName = strFileName.Remove(0, strFileName.LastIndexOf("\\") + 1);
+                    string strName = Path.GetFileName(strFileName);
                     TreeNode tn = new TreeNode(strName,iltSystem.Images.Count,iltSystem.Images.Count);
                     tn.Tag = strFileName;
                     iltSystem.Images.Add(Icon.ExtractAssociatedIcon (tn.Tag.ToString()));
