@@ -188,7 +188,7 @@ namespace MemoryDBTool
                 // earlier one instead of adding to it.
                 foreach (DataGridViewRow dr in dgv.Rows)
                 {
-                    string strCell = dr.Cells[this.cboCol.SelectedIndex].Value.ToString().Trim().ToLower();
+                    string strCell = Convert.ToString(dr.Cells[this.cboCol.SelectedIndex].Value).Trim().ToLower();
                     if (strCell.Contains(strData))
                     {
                         dr.Selected = true;
