@@ -198,11 +198,16 @@ namespace MemoryDBTool
                         dr.Selected = false;
                     }
                 }
-                // Moving the current cell into a selected row scrolls a match into view; with no
-                // match, the current cell stays where it was.
-                if (dgv.SelectedRows.Count > 0)
+                // Moving the current cell into the first match scrolls it into view; with no match,
+                // the current cell stays where it was. In full-row mode the move leaves only the
+                // current row selected, so the matches are kept and selected again after it.
+                DataGridViewRow[] matches = new DataGridViewRow[dgv.SelectedRows.Count];
+                dgv.SelectedRows.CopyTo(matches, 0);
+                Array.Sort(matches, (a, b) => a.Index - b.Index);
+                if (matches.Length > 0)
                 {
-                    dgv.CurrentCell = dgv.SelectedRows[0].Cells[0];
+                    dgv.CurrentCell = matches[0].Cells[0];
+                    Array.ForEach(matches, dr => dr.Selected = true);
                 }
 
                 // The count is raised as an exception so the catch below shows it the same way as

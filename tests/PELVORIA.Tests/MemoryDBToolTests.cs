@@ -93,9 +93,11 @@ namespace PELVORIA.Tests
                 Assert.Equal("1Lines Data is found!", Search(tool, "tsbSearchGame", 1, " mARIO "));
                 Assert.Equal(1, games.SelectedRows.Count);
                 Assert.True(games.Rows[1].Selected);
+                Assert.Equal("2Lines Data is found!", Search(tool, "tsbSearchGame", 1, " A "));
+                Assert.True(games.Rows[0].Selected && games.Rows[1].Selected);
+                Assert.Equal(0, games.CurrentCell.RowIndex);
                 Assert.Equal("The text searched can not be null！", Search(tool, "tsbSearchGame", 1, "  "));
-                Assert.True(games.Rows[1].Selected);
-                Assert.Equal(1, games.SelectedRows.Count);
+                Assert.Equal(2, games.SelectedRows.Count);
             });
         }
 
