@@ -1,5 +1,5 @@
 -- Builds resources/PELVORIA Games Editor.mdb (a SQLite file read through the OleDb stand-in).
--- LanguageId: the Id is also the position of the language in the Language dialog's list.
+-- LanguageId: each language's name and the Id its captions are stored under.
 CREATE TABLE LanguageId (Id INTEGER PRIMARY KEY, Name TEXT NOT NULL);
 INSERT INTO LanguageId VALUES (0, '简体中文');
 INSERT INTO LanguageId VALUES (1, 'English');

@@ -4,6 +4,7 @@ using System.Text;
 using System.IO;
 
 using PELVORIA.BLL;
+using PELVORIA.DALFactory;
 using PELVORIA.Mode;
 
 namespace PELVORIA {
@@ -19,14 +20,15 @@ namespace PELVORIA {
 				cboLanguage.Items.Add(StaticMode.LanguageList[i]);
 			}
 
-			// LanguageId is used as a position in LanguageList, so the id and the list order must
-			// agree. An id out of range throws.
-			cboLanguage.SelectedIndex = StaticMode.LanguageId;
+			// LanguageList holds names only, so the current language is found by looking up each
+			// name's id; none selected if no name has it.
+			AbstractFactory factory = AbstractFactory.CreatFactory("access");
+			cboLanguage.SelectedIndex = StaticMode.LanguageList.FindIndex(name => factory.ReadLanguageId(name) == StaticMode.LanguageId);
 			ControlTextChange();
 		}
 
 		private void btnConfirm_Click(object sender, EventArgs e) {
-			StaticMode.LanguageId = cboLanguage.SelectedIndex;
+			StaticMode.LanguageId = AbstractFactory.CreatFactory("access").ReadLanguageId(cboLanguage.Text);
 			File.WriteAllText(Application.StartupPath + "\\language.txt", cboLanguage.Text, Encoding.Unicode);
 			// The constructor reloads the captions, so it must come after the id is set and before
 			// the main window refreshes.

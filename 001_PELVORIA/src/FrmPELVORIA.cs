@@ -105,7 +105,10 @@ namespace PELVORIA
 
         private void tsmLanguage_Click(object sender, EventArgs e)
         {
-            new FrmLanguage(this).ShowDialog();
+            using (FrmLanguage frm = new FrmLanguage(this))
+            {
+                frm.ShowDialog();
+            }
         }
 
         private void tsmUpdateHistory_Click(object sender, EventArgs e)
@@ -279,7 +282,7 @@ namespace PELVORIA
                 tnMyChild.Name = tnMyChild.Text;
                 tnMyChild.Tag = (object)strSystemTag;
                 Assembly assModule = Assembly.LoadFile(tnMyChild.Tag.ToString());
-                tnMyChild.Text = ((AssemblyDescriptionAttribute)Attribute.GetCustomAttribute(assModule, typeof(AssemblyDescriptionAttribute))).Description;
+                tnMyChild.Text = ((AssemblyDescriptionAttribute)Attribute.GetCustomAttribute(assModule, typeof(AssemblyDescriptionAttribute)))?.Description ?? tnMyChild.Text;
                 tnParent.Nodes.Add(tnMyChild);
             }
         }
@@ -474,21 +477,23 @@ namespace PELVORIA
 
         private void tsmAddFile_Click(object sender, EventArgs e)
         {
-            OpenFileDialog ofd = new OpenFileDialog();
-            ofd.Filter = "*.exe|*.exe|*.*|*.*";
-            ofd.Multiselect = true;
-            if (ofd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            using (OpenFileDialog ofd = new OpenFileDialog())
             {
-                string[] strFileNames = ofd.FileNames;
-                foreach (string strFileName in strFileNames)
+                ofd.Filter = "*.exe|*.exe|*.*|*.*";
+                ofd.Multiselect = true;
+                if (ofd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    string strName = Path.GetFileName(strFileName);
-                    TreeNode tn = new TreeNode(strName,iltSystem.Images.Count,iltSystem.Images.Count);
-                    tn.Tag = strFileName;
-                    iltSystem.Images.Add(Icon.ExtractAssociatedIcon (tn.Tag.ToString()));
-                    this.tvwSystem.SelectedNode.Nodes.Add(tn);
+                    string[] strFileNames = ofd.FileNames;
+                    foreach (string strFileName in strFileNames)
+                    {
+                        string strName = Path.GetFileName(strFileName);
+                        TreeNode tn = new TreeNode(strName,iltSystem.Images.Count,iltSystem.Images.Count);
+                        tn.Tag = strFileName;
+                        iltSystem.Images.Add(Icon.ExtractAssociatedIcon (tn.Tag.ToString()));
+                        this.tvwSystem.SelectedNode.Nodes.Add(tn);
+                    }
+                    this.tvwSystem.SelectedNode.Expand();
                 }
-                this.tvwSystem.SelectedNode.Expand();
             }
         }
 

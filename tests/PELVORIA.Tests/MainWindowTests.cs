@@ -46,6 +46,23 @@ namespace PELVORIA.Tests
                 f.Close();
                 Assert.Equal("Tools", Caption(Ui.Start()));
             });
+            // Auto-numbered ids need not match the positions in the list.
+            Ui.Run(() =>
+            {
+                Ui.Sql("update LanguageId set Id=Id+2; update FrmPELVORIA set LanguageId=LanguageId+2; update FrmLanguage set LanguageId=LanguageId+2",
+                    Path.Combine(Ui.App, "resources/PELVORIA Games Editor.mdb"));
+                File.WriteAllText(Path.Combine(Ui.App, "language.txt"), "简体中文", Encoding.Unicode);
+                FrmPELVORIA f = Ui.Start();
+                Ui.WhenShown("FrmLanguage", d =>
+                {
+                    ComboBox cbo = Ui.Get<ComboBox>(d, "cboLanguage");
+                    Assert.Equal("简体中文", cbo.Text);
+                    cbo.SelectedIndex = 1;
+                    Ui.Click(d, "btnConfirm");
+                });
+                Ui.Click(f, "tsmLanguage");
+                Assert.Equal("Tools", Caption(f));
+            });
         }
 
         [Fact]
@@ -56,6 +73,18 @@ namespace PELVORIA.Tests
                 FrmPELVORIA f = Ui.Start();
                 TreeNode tools = Ui.Tree(f).Nodes["MyTools"];
                 Assert.Equal("内存数据库工具 MemoryDBTool", tools.Nodes["MemoryDBTool"].Text);
+                // A subsystem whose assembly has no description keeps its folder name.
+                string plain = Path.Combine(Ui.App, "MyTools/Plain");
+                Directory.CreateDirectory(plain);
+                File.Copy(Path.Combine(Ui.App, "PELVORIA.CSharp.dll"), Path.Combine(plain, "Plain.dll"), true);
+                try
+                {
+                    Assert.Equal("Plain", Ui.Tree(Ui.Start()).Nodes["MyTools"].Nodes["Plain"].Text);
+                }
+                finally
+                {
+                    Directory.Delete(plain, true);
+                }
                 Form tool = Ui.OpenTool(f);
                 Assert.Equal("MemoryDBTool.FrmMemoryDBTool", tool.GetType().FullName);
                 Assert.Same(f, tool.MdiParent);

@@ -126,9 +126,9 @@ namespace PELVORIA.Tests
             return f.MdiChildren[f.MdiChildren.Length - 1];
         }
 
-        public static void Sql(string sql)
+        public static void Sql(string sql, string db = null)
         {
-            using (SqliteConnection c = new SqliteConnection("Data Source=" + ToolDb))
+            using (SqliteConnection c = new SqliteConnection("Data Source=" + (db ?? ToolDb)))
             {
                 c.Open();
                 new SqliteCommand(sql, c).ExecuteNonQuery();
