@@ -30,6 +30,9 @@ namespace PELVORIA {
 		private void btnConfirm_Click(object sender, EventArgs e) {
 			StaticMode.LanguageId = AbstractFactory.CreatFactory("access").ReadLanguageId(cboLanguage.Text);
 			File.WriteAllText(Application.StartupPath + "\\language.txt", cboLanguage.Text, Encoding.Unicode);
+			// The tree is read back from the file below, so the user's outside tools are saved first,
+			// while the box still has its old caption.
+			f.WriteXml(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\PELVORIA Games Editor\\Outside ToolsBox.xml");
 			// The constructor reloads the captions, so it must come after the id is set and before
 			// the main window refreshes.
 			ControlTextManager ctm = new ControlTextManager();

@@ -386,7 +386,7 @@ namespace PELVORIA
         /// 将TreeView写到XML
         /// </summary>
         /// <param name="path">文件路径</param>
-        private void WriteXml(string path)
+        internal void WriteXml(string path)
         {
             XmlDocument xml = new XmlDocument();
             XmlElement xeChild = xml.CreateElement("OutsideToolsBox");

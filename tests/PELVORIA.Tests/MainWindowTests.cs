@@ -32,6 +32,8 @@ namespace PELVORIA.Tests
             Ui.Run(() =>
             {
                 FrmPELVORIA f = Ui.Start();
+                Ui.Tree(f).SelectedNode = Ui.Tree(f).Nodes["外部工具箱"];
+                Ui.Click(f, "tsmNewDirectory");
                 Ui.WhenShown("FrmLanguage", d =>
                 {
                     ComboBox cbo = Ui.Get<ComboBox>(d, "cboLanguage");
@@ -42,7 +44,7 @@ namespace PELVORIA.Tests
                 Ui.Click(f, "tsmLanguage");
                 Assert.Equal("English", File.ReadAllText(Path.Combine(Ui.App, "language.txt"), Encoding.Unicode));
                 Assert.Equal("Tools", Caption(f));
-                Assert.NotNull(Ui.Tree(f).Nodes["Outside ToolsBox"]);
+                Assert.Equal("新建文件夹", Ui.Tree(f).Nodes["Outside ToolsBox"].Nodes[0].Text);
                 f.Close();
                 Assert.Equal("Tools", Caption(Ui.Start()));
             });
