@@ -178,7 +178,7 @@ namespace PELVORIA
                         this.tsmNewName.Enabled = false;
                         this.tsmCopy.Enabled = false;
                         this.tsmCut.Enabled = false;
-                        this.tsmPaste.Enabled =  this.tnPaste == null ? false : true;
+                        this.tsmPaste.Enabled = this.tnPaste != null;
                         this.tsmDel.Enabled = false;
                         this.tvwSystem.LabelEdit = false;
                     }
@@ -190,7 +190,7 @@ namespace PELVORIA
                         this.tsmNewName.Enabled = true;
                         this.tsmCopy.Enabled = true;
                         this.tsmCut.Enabled = true;
-                        this.tsmPaste.Enabled = this.tnPaste == null ? false : true;
+                        this.tsmPaste.Enabled = this.tnPaste != null;
                         this.tsmDel.Enabled = true;
                         this.tvwSystem.LabelEdit = true;
                     }
@@ -280,7 +280,7 @@ namespace PELVORIA
 
                 TreeNode tnMyChild = new TreeNode(strSystemName, 1, 1);
                 tnMyChild.Name = tnMyChild.Text;
-                tnMyChild.Tag = (object)strSystemTag;
+                tnMyChild.Tag = strSystemTag;
                 Assembly assModule = Assembly.LoadFile(tnMyChild.Tag.ToString());
                 tnMyChild.Text = ((AssemblyDescriptionAttribute)Attribute.GetCustomAttribute(assModule, typeof(AssemblyDescriptionAttribute)))?.Description ?? tnMyChild.Text;
                 tnParent.Nodes.Add(tnMyChild);
@@ -461,13 +461,13 @@ namespace PELVORIA
             {
                 Assembly ass;
                 Form frm;
-                System.Reflection.MethodInfo mi;
+                MethodInfo mi;
 
-                ass = System.Reflection.Assembly.LoadFile(strFile);
+                ass = Assembly.LoadFile(strFile);
                 frm = ass.CreateInstance(this.tvwSystem.SelectedNode.Name + ".Frm" + this.tvwSystem.SelectedNode.Name, true) as Form;
                 frm.MdiParent = this;
-                mi = ass.GetType(this.tvwSystem.SelectedNode.Name + ".Frm" + this.tvwSystem.SelectedNode.Name).GetMethod("Show", System.Type.EmptyTypes);
-                object oCls = mi.Invoke(frm, null);
+                mi = ass.GetType(this.tvwSystem.SelectedNode.Name + ".Frm" + this.tvwSystem.SelectedNode.Name).GetMethod("Show", Type.EmptyTypes);
+                mi.Invoke(frm, null);
 
                 this.tsmSubTraining.Checked = false;
                 this.tvwSystem.Visible = false;

@@ -8,12 +8,12 @@ namespace PELVORIA.DALFactory {
 	/// </summary>
 	class AccessFactory : AbstractFactory {
 		public override int ReadLanguageId(string language) {
-			LanguageService ls = new DAL.Access.LanguageService();
+			LanguageService ls = new LanguageService();
 			return ls.QueryLanguageIdScalar(language);
 		}
 
 		public override List<string> ReadLanguageList() {
-			LanguageService ls = new DAL.Access.LanguageService();
+			LanguageService ls = new LanguageService();
 			return ls.QueryLanguageListReader();
 		}
 

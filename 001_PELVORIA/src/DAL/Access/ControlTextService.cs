@@ -40,7 +40,7 @@ namespace PELVORIA.DAL.Access {
 			Dictionary<string, string> dic = new Dictionary<string, string>();
 			// StaticMode.LanguageId is read at call time, so it must be set before captions are
 			// loaded.
-			OleDbParameter[] parameters = new[] { new OleDbParameter("@LanguageId", (object)StaticMode.LanguageId) };
+			OleDbParameter[] parameters = new[] { new OleDbParameter("@LanguageId", StaticMode.LanguageId) };
 			DBHelper helper = new DBHelper();
 			System.Data.DataTable dt = helper.ExecuteQuerySql("select * from FrmPELVORIA where LanguageId=@LanguageId", parameters);
 			foreach (System.Data.DataRow row in dt.Rows) {
@@ -52,7 +52,7 @@ namespace PELVORIA.DAL.Access {
 		}
 		private Dictionary<string, string> QueryControlText_FrmLanguage() {
 			Dictionary<string, string> dic = new Dictionary<string, string>();
-			OleDbParameter[] parameters = new[] { new OleDbParameter("@LanguageId", (object)StaticMode.LanguageId) };
+			OleDbParameter[] parameters = new[] { new OleDbParameter("@LanguageId", StaticMode.LanguageId) };
 			DBHelper helper = new DBHelper();
 			System.Data.DataTable dt = helper.ExecuteQuerySql("select * from FrmLanguage where LanguageId=@LanguageId", parameters);
 			foreach (System.Data.DataRow row in dt.Rows) {

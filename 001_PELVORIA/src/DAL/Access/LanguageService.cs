@@ -9,7 +9,6 @@ namespace PELVORIA.DAL.Access
     {
         public int QueryLanguageIdScalar(string language)
         {
-            int n = 0;
             DBHelper helper = new DBHelper();
             OleDbParameter[] param = {
                 new OleDbParameter("@Name",language)                    
@@ -20,8 +19,7 @@ namespace PELVORIA.DAL.Access
                 object obj= helper.ExecuteQuerySqlScalar("select Id from LanguageId where Name=@Name",param);//语言编号
                 // Convert.ToInt32 turns a null scalar into 0, so an unknown name yields 0 instead
                 // of throwing; a DBNull Id would still throw.
-                n = Convert.ToInt32(obj);//Scalar返回int类型有错误
-                return n;
+                return Convert.ToInt32(obj);//Scalar返回int类型有错误
             }
             finally {
                 // Runs after both the return and any exception, so the connection is always
