@@ -173,13 +173,13 @@ namespace MemoryDBTool
         /// 创建FrmGame实例
         /// </summary>
         /// 
-        /// <param name="dgv1">要编辑的数据网格</param>
-        public FrmGame(DataGridView dgv1)
+        /// <param name="dgvEdit">要编辑的数据网格</param>
+        public FrmGame(DataGridView dgvEdit)
         {
             // The grid must be stored first because the lines below read its current row.
             // InitializeComponent must run before ChangeControlText because it creates the labels
             // that get translated.
-            this.dgv = dgv1;
+            this.dgv = dgvEdit;
             this.InitializeComponent();
             this.ChangeControlText();
 

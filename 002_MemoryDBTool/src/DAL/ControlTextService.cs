@@ -67,7 +67,7 @@ namespace MemoryDBTool.DAL
 
         private string[] QueryColumns(string grid)
         {
-            OleDbParameter[] param = { new OleDbParameter("@LanguageId", (object)StaticMode.LanguageId), new OleDbParameter("@Grid", grid) };
+            OleDbParameter[] param = { new OleDbParameter("@LanguageId", StaticMode.LanguageId), new OleDbParameter("@Grid", grid) };
             DataTable dt = new DBHelper().ExecuteQuerySql("select Value from ColumnText where LanguageId=@LanguageId and Grid=@Grid order by Idx", param);
             string[] cols = new string[dt.Rows.Count];
             for (int i = 0; i < cols.Length; i++)
@@ -79,7 +79,7 @@ namespace MemoryDBTool.DAL
 
         private Dictionary<string, string> QueryText(string sql)
         {
-            OleDbParameter[] param = { new OleDbParameter("@LanguageId", (object)StaticMode.LanguageId) };
+            OleDbParameter[] param = { new OleDbParameter("@LanguageId", StaticMode.LanguageId) };
             Dictionary<string, string> dic = new Dictionary<string, string>();
             foreach (DataRow row in new DBHelper().ExecuteQuerySql(sql, param).Rows)
             {

@@ -15,7 +15,7 @@ namespace MemoryDBTool.DAL
     {
         public int QueryLanguageId()
         {
-            OleDbParameter[] param = { new OleDbParameter("@Name", (object)PELVORIA.CSharp.BasicSetting.Language ?? "") };
+            OleDbParameter[] param = { new OleDbParameter("@Name", PELVORIA.CSharp.BasicSetting.Language ?? "") };
             DataTable dt = new DBHelper().ExecuteQuerySql("select Id from LanguageId where Name=@Name", param);
             return dt.Rows.Count > 0 ? Convert.ToInt32(dt.Rows[0]["Id"]) : 0;
         }

@@ -4,6 +4,7 @@
  */
 using System.Data;
 using System.Data.OleDb;
+using MemoryDBTool.Mode.ControlText;
 
 namespace MemoryDBTool.Mode
 {
@@ -26,10 +27,10 @@ namespace MemoryDBTool.Mode
         /// </summary>
         public static int GameId;
         public static string GameProcessName;
-        public static MemoryDBTool.Mode.ControlText.SFrmMemoryDBTool FrmMemoryDBToolText;
-        public static MemoryDBTool.Mode.ControlText.SFrmSearch FrmSearchText;
-        public static MemoryDBTool.Mode.ControlText.SFrmGame FrmGameText;
+        public static SFrmMemoryDBTool FrmMemoryDBToolText;
+        public static SFrmSearch FrmSearchText;
+        public static SFrmGame FrmGameText;
         public static SFrmAddressAndValue FrmAddressAndValueText;
-        public static MemoryDBTool.Mode.ControlText.SColumn ColumnText;
+        public static SColumn ColumnText;
     }
 }
